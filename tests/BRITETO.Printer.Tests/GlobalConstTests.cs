@@ -60,7 +60,8 @@ namespace BRITETO.Printer.Tests
 
     public class ReassignTests
     {
-        // EII_ParameterSetting is read by no other test; IsbtnStandby is built from it.
+        // IsbtnStandby is built from EII_ParameterSetting. No other test reads that list but the
+        // framing check, which the new value, framed by commas, still passes if the two overlap.
         [Fact]
         public void ReassignedListIsSeenWhileComposedListKeepsItsValue()
         {
